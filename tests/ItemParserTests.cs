@@ -63,6 +63,16 @@ namespace PassivityCrafter.Tests
 
         void Select(string list, string row) => Get<ListBox>(list).SelectedIndex = Array.IndexOf(Rows(list), row);
 
+        void ApplyToLoadedFile(string list, string row, string edit, string xml)
+        {
+            Search("100");
+            Select(list, row);
+            Get<Button>(edit).PerformClick();
+            Get<TextBox>("editChosenItemStat").Text = xml;
+            Get<CheckBox>("saveToFile").Checked = true;
+            Get<Button>("apply").PerformClick();
+        }
+
         static readonly string[][] Panels =
         {
             new[] { "equipmentId", "equipmentIdKey", "equipmentIdValue" },
@@ -133,12 +143,7 @@ namespace PassivityCrafter.Tests
         [Fact]
         public void ApplyWritesTheEditToTheLoadedFileAndReloads()
         {
-            Search("100");
-            Select("equipmentId", "10");
-            Get<Button>("editEquipmentStats").PerformClick();
-            Get<TextBox>("editChosenItemStat").Text = "<Equipment equipmentId=\"10\" atk=\"9\" />";
-            Get<CheckBox>("saveToFile").Checked = true;
-            Get<Button>("apply").PerformClick();
+            ApplyToLoadedFile("equipmentId", "10", "editEquipmentStats", "<Equipment equipmentId=\"10\" atk=\"9\" />");
 
             var saved = XDocument.Load(Path.Combine(folder, "itemBaseStatsName.xml")).Descendants("Equipment").ToList();
             Assert.Equal(new[] { "9", "6" }, saved.Select(e => e.Attribute("atk").Value));
@@ -205,12 +210,7 @@ namespace PassivityCrafter.Tests
         [Fact]
         public void ApplyingAnEnchantReplacesOnlyThatEnchant()
         {
-            Search("100");
-            Select("enchantEffectsId", "70");
-            Get<Button>("editEquipmentEnchantStat").PerformClick();
-            Get<TextBox>("editChosenItemStat").Text = "<Enchant id=\"70\"><BasicStat kind=\"8\" rate=\"8\" /></Enchant>";
-            Get<CheckBox>("saveToFile").Checked = true;
-            Get<Button>("apply").PerformClick();
+            ApplyToLoadedFile("enchantEffectsId", "70", "editEquipmentEnchantStat", "<Enchant id=\"70\"><BasicStat kind=\"8\" rate=\"8\" /></Enchant>");
 
             var saved = XDocument.Load(Path.Combine(folder, "itemEnchantInfoName.xml"));
             Assert.Equal(new[] { "8", "9" }, saved.Descendants("BasicStat").Select(e => e.Attribute("kind").Value));
