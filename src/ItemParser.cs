@@ -99,9 +99,9 @@ namespace PassivityCrafter
         /// <summary>
         /// Finds every Item whose id matches the typed number and copies its five link attributes
         /// into the id boxes. A missing link attribute becomes an empty box, which the later
-        /// generators treat as "nothing to show". A non-numeric entry such as the default "ItemID"
-        /// text yields nothing and leaves the boxes unchanged. Every Item must carry an id
-        /// attribute, or the int cast throws.
+        /// generators treat as "nothing to show". A number that no Item has empties all five
+        /// boxes. A non-numeric entry such as the default "ItemID" text yields nothing and leaves
+        /// the boxes unchanged. Every Item must carry an id attribute, or the int cast throws.
         /// </summary>
         private IEnumerable<string> compileItemData()
         {
@@ -110,6 +110,7 @@ namespace PassivityCrafter
                 int itemId;
                 if (int.TryParse(ItemIDBox.Text, out itemId))
                 {
+                    itemEqId.Text = itemPassId.Text = itemPassCategoryId.Text = itemEnchEffectsId.Text = ItemEnchantMatDataId.Text = "";
                     foreach (XElement value in items.Descendants("Item"))
                     {
                         if ((int)value.Attribute("id") == int.Parse(ItemIDBox.Text))
@@ -892,10 +893,10 @@ namespace PassivityCrafter
                     changed = null;
                     break;
             }
-            // The change iterators are lazy, so the replacement happens during this enumeration.
-            // Saving runs once per replaced element. If no element matched, nothing is saved and
-            // the editor stays open.
-            foreach (var change in changed)
+            // The change iterators are lazy, so Count replaces every matching element before the
+            // file is saved once. If no element matched, nothing is saved and the editor stays
+            // open.
+            if (changed.Count() > 0)
             { 
             if (saveToFile.Checked)
             {

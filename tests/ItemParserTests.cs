@@ -143,11 +143,14 @@ namespace PassivityCrafter.Tests
         [Fact]
         public void ApplyWritesTheEditToTheLoadedFileAndReloads()
         {
+            // Two entries share the key: both are replaced and the file is saved once.
+            Pick("itemBaseStatsName", "<Equipments><Equipment equipmentId='10' atk='5'/><Equipment equipmentId='11' atk='6'/>"
+                + "<Equipment equipmentId='10' atk='7'/></Equipments>");
             ApplyToLoadedFile("equipmentId", "10", "editEquipmentStats", "<Equipment equipmentId=\"10\" atk=\"9\" />");
 
             var saved = XDocument.Load(Path.Combine(folder, "itemBaseStatsName.xml")).Descendants("Equipment").ToList();
-            Assert.Equal(new[] { "9", "6" }, saved.Select(e => e.Attribute("atk").Value));
-            Assert.Equal(new[] { "10", "9" }, Rows("equipmentIdValue"));
+            Assert.Equal(new[] { "9", "6", "9" }, saved.Select(e => e.Attribute("atk").Value));
+            Assert.Equal(new[] { "10", "9", "10", "9" }, Rows("equipmentIdValue"));
             Assert.False(Get<Button>("apply").Enabled);
         }
 
@@ -166,6 +169,11 @@ namespace PassivityCrafter.Tests
 
             Search("ItemID");
             Assert.Equal("11", Box("itemEqId"));
+
+            // A number that no Item has empties the boxes, so no other item's links are listed.
+            Search("999");
+            Assert.Equal("", Box("itemEqId"));
+            Assert.Empty(Rows("equipmentId"));
         }
 
         [Fact]
