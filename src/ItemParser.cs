@@ -270,7 +270,8 @@ namespace PassivityCrafter
                                 // DescendantNodes also returns text and comment nodes. Casting
                                 // those to XElement throws, and the catch logs and skips them.
                                 // Elements with other names fall through the switch without adding
-                                // rows.
+                                // rows. Each value is read before its key and id rows are added, so
+                                // a missing attribute adds no row and the columns stay aligned.
                                 foreach (XNode node in value.DescendantNodes())
                                 {
                                     try
@@ -280,8 +281,8 @@ namespace PassivityCrafter
                                         switch (e.Name.ToString())
                                         {
                                             case "BasicStat":
-                                                enchantEffectsIdKey.Items.Add("kind");
                                                 enchantEffectsIdValue.Items.Add(e.Attribute("kind").Value);
+                                                enchantEffectsIdKey.Items.Add("kind");
                                                 enchantEffectsId.Items.Add(enchantStats);
 
                                                 // step is optional on BasicStat, so the id column
@@ -293,20 +294,20 @@ namespace PassivityCrafter
                                                     enchantEffectsId.Items.Add(enchantStats);
 
                                                 }
-                                                enchantEffectsIdKey.Items.Add("rate");
                                                 enchantEffectsIdValue.Items.Add(e.Attribute("rate").Value);
+                                                enchantEffectsIdKey.Items.Add("rate");
                                                 enchantEffectsId.Items.Add(enchantStats);
                                                 enchantEffectsId.Items.Add("--------");
                                                 enchantEffectsIdKey.Items.Add("--------");
                                                 enchantEffectsIdValue.Items.Add("--------");
                                                 break;
                                             case "Effect":
-                                                enchantEffectsIdKey.Items.Add("step");
                                                 enchantEffectsIdValue.Items.Add(e.Attribute("step").Value);
+                                                enchantEffectsIdKey.Items.Add("step");
                                                 enchantEffectsId.Items.Add(enchantStats);
 
-                                                enchantEffectsIdKey.Items.Add("passivityCategoryId");
                                                 enchantEffectsIdValue.Items.Add(e.Attribute("passivityCategoryId").Value);
+                                                enchantEffectsIdKey.Items.Add("passivityCategoryId");
                                                 enchantEffectsId.Items.Add(enchantStats);
                                                 enchantEffectsId.Items.Add("--------");
                                                 enchantEffectsIdKey.Items.Add("--------");
@@ -440,7 +441,8 @@ namespace PassivityCrafter
                             if ((int)value.Attribute("materialEnchantId") == int.Parse(materialDataId))
                             {
                                 // Non-element nodes and missing attributes throw inside the try
-                                // block. They are logged and the loop moves on to the next node.
+                                // block, before that attribute's rows are added. They are logged and
+                                // the loop moves on to the next node.
                                 foreach (XNode node in value.DescendantNodes())
                                 {
                                     try
@@ -450,24 +452,24 @@ namespace PassivityCrafter
                                         switch (e.Name.ToString())
                                         {
                                             case "MaterialItem":
-                                                enchantMaterialDataKey.Items.Add("enchantStep");
                                                 enchantMaterialDataValue.Items.Add(e.Attribute("enchantStep").Value);
+                                                enchantMaterialDataKey.Items.Add("enchantStep");
                                                 enchantMaterialDataId.Items.Add(materialDataId);
 
-                                                enchantMaterialDataKey.Items.Add("enchantProb");
                                                 enchantMaterialDataValue.Items.Add(e.Attribute("enchantProb").Value);
+                                                enchantMaterialDataKey.Items.Add("enchantProb");
                                                 enchantMaterialDataId.Items.Add(materialDataId);
                                                 enchantMaterialDataId.Items.Add("--------");
                                                 enchantMaterialDataKey.Items.Add("--------");
                                                 enchantMaterialDataValue.Items.Add("--------");
                                                 break;
                                             case "Material":
-                                                enchantMaterialDataKey.Items.Add("id");
                                                 enchantMaterialDataValue.Items.Add(e.Attribute("id").Value);
+                                                enchantMaterialDataKey.Items.Add("id");
                                                 enchantMaterialDataId.Items.Add(materialDataId);
 
-                                                enchantMaterialDataKey.Items.Add("amount");
                                                 enchantMaterialDataValue.Items.Add(e.Attribute("amount").Value);
+                                                enchantMaterialDataKey.Items.Add("amount");
                                                 enchantMaterialDataId.Items.Add(materialDataId);
                                                 enchantMaterialDataId.Items.Add("--------");
                                                 enchantMaterialDataKey.Items.Add("--------");
@@ -930,21 +932,23 @@ namespace PassivityCrafter
                 else
             {
                     
-                    SaveFileDialog savefile = new SaveFileDialog();
-                    savefile.InitialDirectory = "C:\\";
-                    savefile.RestoreDirectory = true;
-                    savefile.Title = "Select save location file name";
-                    savefile.DefaultExt = "xml files (*.xml)|*.xml|All files (*.*)|*.*";
-                    savefile.Filter = "xml files (*.xml)|*.xml|All files (*.*)|*.*";
-                    if (savefile.ShowDialog() == DialogResult.OK)
-                {
-                    currentlyEditingFile.Save(savefile.FileName);
-                    editChosenItemStat.Enabled = false;
-                    apply.Enabled = false;
-                    editChosenItemStat.Text = "Choose a passive to edit.";
-                    // The reload reads the originally picked files, not the file just saved, so
-                    // the lists show the on-disk originals.
-                    button1_Click(null, null);
+                    using (SaveFileDialog savefile = new SaveFileDialog())
+                    {
+                        savefile.InitialDirectory = "C:\\";
+                        savefile.RestoreDirectory = true;
+                        savefile.Title = "Select save location file name";
+                        savefile.DefaultExt = "xml";
+                        savefile.Filter = "xml files (*.xml)|*.xml|All files (*.*)|*.*";
+                        if (savefile.ShowDialog() == DialogResult.OK)
+                    {
+                        currentlyEditingFile.Save(savefile.FileName);
+                        editChosenItemStat.Enabled = false;
+                        apply.Enabled = false;
+                        editChosenItemStat.Text = "Choose a passive to edit.";
+                        // The reload reads the originally picked files, not the file just saved, so
+                        // the lists show the on-disk originals.
+                        button1_Click(null, null);
+                        }
                     }
                 }
             }
