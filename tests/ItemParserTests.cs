@@ -143,7 +143,7 @@ namespace PassivityCrafter.Tests
         [Fact]
         public void ApplyWritesTheEditToTheLoadedFileAndReloads()
         {
-            // Two entries share the key: both are replaced and the file is saved once.
+            // Two entries share the key, and Apply replaces both.
             Pick("itemBaseStatsName", "<Equipments><Equipment equipmentId='10' atk='5'/><Equipment equipmentId='11' atk='6'/>"
                 + "<Equipment equipmentId='10' atk='7'/></Equipments>");
             ApplyToLoadedFile("equipmentId", "10", "editEquipmentStats", "<Equipment equipmentId=\"10\" atk=\"9\" />");
