@@ -109,7 +109,7 @@ namespace PassivityCrafter
             this.search.TabIndex = 2;
             this.search.Text = "Search";
             this.search.UseVisualStyleBackColor = true;
-            this.search.Click += new System.EventHandler(this.button1_Click);
+            this.search.Click += new System.EventHandler(this.search_Click);
             // 
             // ItemEquipmentId
             // 
@@ -592,7 +592,7 @@ namespace PassivityCrafter
             this.ShowIcon = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Item Crafter V2.0.1 - By EVDALIO#8575";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.ItemParser_Load);
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -29,7 +29,7 @@ namespace PassivityCrafter
             InitializeComponent();
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void ItemParser_Load(object sender, EventArgs e)
         {
             label7.Text = "Delivered to you by : \n";
             label7.Text += "EVDALIO";
@@ -45,7 +45,7 @@ namespace PassivityCrafter
         /// foreach enumerates it. The loops must stay in this order: later generators read text
         /// boxes and list rows that earlier ones fill.
         /// </summary>
-        private void button1_Click(object sender, EventArgs e)
+        private void search_Click(object sender, EventArgs e)
         {
             // Lists are cleared before loading so a failed load does not leave stale rows beside
             // the old ids, and cleared again before any generator adds rows.
@@ -927,7 +927,7 @@ namespace PassivityCrafter
                     editChosenItemStat.Text = "Choose a passive to edit.";
                     // Search reloads from the picked paths, discarding in-memory edits and
                     // refreshing every list.
-                    button1_Click(null, null);
+                    search_Click(null, null);
                 }
                 else
             {
@@ -947,7 +947,7 @@ namespace PassivityCrafter
                         editChosenItemStat.Text = "Choose a passive to edit.";
                         // The reload reads the originally picked files, not the file just saved, so
                         // the lists show the on-disk originals.
-                        button1_Click(null, null);
+                        search_Click(null, null);
                         }
                     }
                 }
