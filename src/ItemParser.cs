@@ -166,17 +166,17 @@ namespace PassivityCrafter
 
             if (itemPassives != null)
             {
-                var passiveStats = itemPassId.Text.Split(';');
+                var passiveIds = itemPassId.Text.Split(';');
 
-                foreach (string passiveStatsIds in passiveStats)
+                foreach (string passiveId in passiveIds)
                 {
-                    if (passiveStatsIds != "")
+                    if (passiveId != "")
                     {
                         foreach (XElement value in itemPassives.Descendants("Passive"))
                         {
                             // The parsed float is compared against the int id after the int is
                             // widened to float. The segment is parsed with the current culture.
-                            if ((int)value.Attribute("id") == float.Parse(passiveStatsIds))
+                            if ((int)value.Attribute("id") == float.Parse(passiveId))
                             {
                                 passivityId.Items.Add(value.Attribute("id").Value);
                                 passivityId.Items.Add(value.Attribute("id").Value);
@@ -215,15 +215,15 @@ namespace PassivityCrafter
         {
             if (itemEnchantInfo != null)
             {
-                var passiveCategoryStats = itemPassCategoryId.Text.Split(';');
+                var passiveCategoryIds = itemPassCategoryId.Text.Split(';');
 
-                foreach (string passiveCategoryStatsIds in passiveCategoryStats)
+                foreach (string passiveCategoryId in passiveCategoryIds)
                 {
-                    if (passiveCategoryStatsIds != "")
+                    if (passiveCategoryId != "")
                     {
                         foreach (XElement value in itemEnchantInfo.Descendants("PassivityCategoryData").Descendants("Category"))
                         {
-                            if ((int)value.Attribute("id") == int.Parse(passiveCategoryStatsIds))
+                            if ((int)value.Attribute("id") == int.Parse(passiveCategoryId))
                             {
                                 // passivityLink must be present. An entry that is empty or not a
                                 // number makes float.Parse throw.
@@ -258,14 +258,14 @@ namespace PassivityCrafter
         {
             if (itemEnchantInfo != null)
             {
-                var enchantStatsIds = itemEnchEffectsId.Text.Split(';');
-                foreach (string enchantStats in enchantStatsIds)
+                var enchantIds = itemEnchEffectsId.Text.Split(';');
+                foreach (string enchantId in enchantIds)
                 {
-                    if (enchantStats != "")
+                    if (enchantId != "")
                     {
                         foreach (XElement value in itemEnchantInfo.Descendants("EnchantData").Descendants("Enchant"))
                         {
-                            if ((int)value.Attribute("id") == int.Parse(enchantStats))
+                            if ((int)value.Attribute("id") == int.Parse(enchantId))
                             {
                                 // DescendantNodes also returns text and comment nodes. Casting
                                 // those to XElement throws, and the catch logs and skips them.
@@ -283,7 +283,7 @@ namespace PassivityCrafter
                                             case "BasicStat":
                                                 enchantEffectsIdValue.Items.Add(e.Attribute("kind").Value);
                                                 enchantEffectsIdKey.Items.Add("kind");
-                                                enchantEffectsId.Items.Add(enchantStats);
+                                                enchantEffectsId.Items.Add(enchantId);
 
                                                 // step is optional on BasicStat, so the id column
                                                 // only gets a row when the key column does.
@@ -291,12 +291,12 @@ namespace PassivityCrafter
                                                 {
                                                     enchantEffectsIdKey.Items.Add("step");
                                                     enchantEffectsIdValue.Items.Add(e.Attribute("step").Value);
-                                                    enchantEffectsId.Items.Add(enchantStats);
+                                                    enchantEffectsId.Items.Add(enchantId);
 
                                                 }
                                                 enchantEffectsIdValue.Items.Add(e.Attribute("rate").Value);
                                                 enchantEffectsIdKey.Items.Add("rate");
-                                                enchantEffectsId.Items.Add(enchantStats);
+                                                enchantEffectsId.Items.Add(enchantId);
                                                 enchantEffectsId.Items.Add("--------");
                                                 enchantEffectsIdKey.Items.Add("--------");
                                                 enchantEffectsIdValue.Items.Add("--------");
@@ -304,11 +304,11 @@ namespace PassivityCrafter
                                             case "Effect":
                                                 enchantEffectsIdValue.Items.Add(e.Attribute("step").Value);
                                                 enchantEffectsIdKey.Items.Add("step");
-                                                enchantEffectsId.Items.Add(enchantStats);
+                                                enchantEffectsId.Items.Add(enchantId);
 
                                                 enchantEffectsIdValue.Items.Add(e.Attribute("passivityCategoryId").Value);
                                                 enchantEffectsIdKey.Items.Add("passivityCategoryId");
-                                                enchantEffectsId.Items.Add(enchantStats);
+                                                enchantEffectsId.Items.Add(enchantId);
                                                 enchantEffectsId.Items.Add("--------");
                                                 enchantEffectsIdKey.Items.Add("--------");
                                                 enchantEffectsIdValue.Items.Add("--------");
@@ -713,12 +713,12 @@ namespace PassivityCrafter
         {
             if (equipmentId.SelectedItem == null)
                 return;
-            var thing = equipmentId.SelectedItem.ToString();
-            if ((thing != null) && (thing != ""))
+            var selectedId = equipmentId.SelectedItem.ToString();
+            if ((selectedId != null) && (selectedId != ""))
             {
                 // Each match overwrites the editor text, so with duplicate ids the last match is
                 // the one shown.
-                foreach (var stats in statInfoFromId(int.Parse(thing)))
+                foreach (var stats in statInfoFromId(int.Parse(selectedId)))
                 {
                     // These fields tell apply_Click which document, element name and key attribute
                     // the edited XML belongs to.
@@ -760,11 +760,11 @@ namespace PassivityCrafter
         {
             if (enchantMaterialDataId.SelectedItem == null)
                 return;
-            var thing = enchantMaterialDataId.SelectedItem.ToString();
-            if ((thing != null) && (thing != "") && (thing != "--------"))
+            var selectedId = enchantMaterialDataId.SelectedItem.ToString();
+            if ((selectedId != null) && (selectedId != "") && (selectedId != "--------"))
             {
                 // The first space-separated token is taken so any suffix after the id is dropped.
-                foreach (var stats in enchantMaterialDataInfoFromId(int.Parse(thing.Split(' ')[0])))
+                foreach (var stats in enchantMaterialDataInfoFromId(int.Parse(selectedId.Split(' ')[0])))
                 {
                     Console.WriteLine(stats);
                     Console.WriteLine("--------");
@@ -786,12 +786,12 @@ namespace PassivityCrafter
         {
             if (passivityId.SelectedItem == null)
                 return;
-            var thing = passivityId.SelectedItem.ToString();
-            if ((thing != null) && (thing != "") && (thing != "--------"))
+            var selectedId = passivityId.SelectedItem.ToString();
+            if ((selectedId != null) && (selectedId != "") && (selectedId != "--------"))
             {
                 // Passive id rows may carry " By Category", for example "1001 By Category". Only
                 // the leading number is used.
-                foreach (var stats in passiveInfoFromId(int.Parse(thing.Split(' ')[0])))
+                foreach (var stats in passiveInfoFromId(int.Parse(selectedId.Split(' ')[0])))
                 {
                     currentlyEditingFile = itemPassives;
                     type = "Passive";
@@ -811,11 +811,11 @@ namespace PassivityCrafter
         {
             if (passivityCategoryId.SelectedItem == null)
                 return;
-            var thing = passivityCategoryId.SelectedItem.ToString();
-            if ((thing != null) && (thing != "") && (thing != "--------"))
+            var selectedId = passivityCategoryId.SelectedItem.ToString();
+            if ((selectedId != null) && (selectedId != "") && (selectedId != "--------"))
             {
                 // Category rows may carry " By Enchant", so only the leading number is used.
-                foreach (var stats in passiveCategoryInfoFromId(int.Parse(thing.Split(' ')[0])))
+                foreach (var stats in passiveCategoryInfoFromId(int.Parse(selectedId.Split(' ')[0])))
                 {
                     currentlyEditingFile = itemEnchantInfo;
                     type = "PassivityCategoryData";
@@ -838,12 +838,12 @@ namespace PassivityCrafter
         {
             if (enchantEffectsId.SelectedItem == null)
                 return;
-            var thing = enchantEffectsId.SelectedItem.ToString();
-            if ((thing != null) && (thing != "") && (thing != "--------"))
+            var selectedId = enchantEffectsId.SelectedItem.ToString();
+            if ((selectedId != null) && (selectedId != "") && (selectedId != "--------"))
             {
                 // Enchant id rows are plain ids. The "--------" separator is excluded above
                 // because it would not parse.
-                foreach (var stats in enchantStatInfoFromId(int.Parse(thing)))
+                foreach (var stats in enchantStatInfoFromId(int.Parse(selectedId)))
                 {
                     currentlyEditingFile = itemEnchantInfo;
                     type = "EnchantData";
