@@ -881,7 +881,7 @@ namespace PassivityCrafter
                     break;
                 case "EnchantData":
                     edited = XDocument.Parse(editChosenItemStat.Text);
-                    changed = changeEnchantInfoByCategoryId(int.Parse(edited.Elements().First().Attribute(attributeId).Value));
+                    changed = changeEnchantInfoById(int.Parse(edited.Elements().First().Attribute(attributeId).Value));
                     break;
                 case "PassivityCategoryData":
                     edited = XDocument.Parse(editChosenItemStat.Text);
@@ -1055,7 +1055,7 @@ namespace PassivityCrafter
 
         }
 
-        private IEnumerable<string> changeEnchantInfoByCategoryId(int id)
+        private IEnumerable<string> changeEnchantInfoById(int id)
         {
             // Matches Enchant elements only under EnchantData, so a same-named element elsewhere
             // in the shared file is not replaced.
