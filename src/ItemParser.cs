@@ -113,13 +113,13 @@ namespace PassivityCrafter
                     itemEqId.Text = itemPassId.Text = itemPassCategoryId.Text = itemEnchEffectsId.Text = ItemEnchantMatDataId.Text = "";
                     foreach (XElement value in items.Descendants("Item"))
                     {
-                        if ((int)value.Attribute("id") == int.Parse(ItemIDBox.Text))
+                        if ((int)value.Attribute("id") == itemId)
                         {
-                            itemEqId.Text = value.Attribute("linkEquipmentId") == null ? "" : value.Attribute("linkEquipmentId").Value.ToString();
-                            itemPassId.Text = value.Attribute("linkPassivityId") == null ? "" : value.Attribute("linkPassivityId").Value.ToString();
-                            itemPassCategoryId.Text = value.Attribute("linkPassivityCategoryId") == null ? "" : value.Attribute("linkPassivityCategoryId").Value.ToString();
-                            itemEnchEffectsId.Text = value.Attribute("linkEnchantId") == null ? "" : value.Attribute("linkEnchantId").Value.ToString();
-                            ItemEnchantMatDataId.Text = value.Attribute("linkMaterialEnchantId") == null ? "" : value.Attribute("linkMaterialEnchantId").Value.ToString();
+                            itemEqId.Text = value.Attribute("linkEquipmentId") == null ? "" : value.Attribute("linkEquipmentId").Value;
+                            itemPassId.Text = value.Attribute("linkPassivityId") == null ? "" : value.Attribute("linkPassivityId").Value;
+                            itemPassCategoryId.Text = value.Attribute("linkPassivityCategoryId") == null ? "" : value.Attribute("linkPassivityCategoryId").Value;
+                            itemEnchEffectsId.Text = value.Attribute("linkEnchantId") == null ? "" : value.Attribute("linkEnchantId").Value;
+                            ItemEnchantMatDataId.Text = value.Attribute("linkMaterialEnchantId") == null ? "" : value.Attribute("linkMaterialEnchantId").Value;
                             yield return "";
                         }
                     }
